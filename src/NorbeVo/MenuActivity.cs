@@ -16,7 +16,7 @@ namespace NorbeVo
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            SetContentView(Resource.Layout.Menu);
+            SetContentView(Resource.Layout.menu);
            
         }
     }
