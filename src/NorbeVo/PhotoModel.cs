@@ -54,7 +54,7 @@ namespace NorbeVo
         }
         public override int GetHashCode()
         {
-            // The hash depends only on the path, matching equals, which ignores the checked flag.
+            // The hash depends only on the path, matching Equals, which ignores the checked flag.
             int prime = 31;
             int result = 1;
             result = prime * result + ((originalPath == null) ? 0 : originalPath.GetHashCode());
@@ -62,10 +62,9 @@ namespace NorbeVo
         }
 
         /// <summary>
-        /// Lowercase equals is a separate method and does not override Object.Equals, so C#
-        /// collections still use reference equality.
+        /// Photos are equal when their paths are, whatever their checked flags.
         /// </summary>
-        public Boolean equals(Object obj) {
+        public override Boolean Equals(Object obj) {
             if (this == obj)
                 return true;
             if (obj == null)
