@@ -1,7 +1,6 @@
 // Stand-in for Android's Android.App (Mono.Android): activities run on the device stand-in in stubs/Device.
 // An activity's layout and theme come from the app's Resources/, found by the names in the app's R.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -29,7 +28,6 @@ namespace Android.App
     {
         static readonly XNamespace android = "http://schemas.android.com/apk/res/android";
         static readonly string resources = Path.Combine(AppContext.BaseDirectory, "Resources");
-        readonly Dictionary<int, View> views = new Dictionary<int, View>();
         XElement layout;
 
         public Intent Intent { get; private set; }
@@ -58,7 +56,6 @@ namespace Android.App
             if (!File.Exists(file))
                 throw new InvalidOperationException("No layout " + name + " in Resources/layout");
             layout = XElement.Load(file);
-            views.Clear();
             Console.WriteLine("Layout " + name + " shown");
         }
 
@@ -68,9 +65,7 @@ namespace Android.App
             if (layout == null || !layout.DescendantsAndSelf()
                     .Any(view => ((string)view.Attribute(android + "id"))?.EndsWith("id/" + name) == true))
                 return null;
-            if (!views.TryGetValue(id, out View view))
-                views[id] = view = new T();
-            return (T)view;
+            return new T();
         }
 
         string ResourceName(string kind, int id)

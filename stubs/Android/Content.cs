@@ -69,7 +69,6 @@ namespace Android.Content
         public string Action { get; }
         public Type Component { get; }
         public Bundle Extras { get; private set; }
-        public ActivityFlags Flags { get; private set; }
 
         public Intent PutExtra(string name, string value)
         {
@@ -88,9 +87,9 @@ namespace Android.Content
             return Extras?.GetString(name);
         }
 
+        /// <summary>The device stand-in keeps no task stack, so the flags change nothing.</summary>
         public Intent SetFlags(ActivityFlags flags)
         {
-            Flags = flags;
             return this;
         }
     }
