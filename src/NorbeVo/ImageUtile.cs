@@ -59,28 +59,34 @@ namespace NorbeVo
         }
         static string compressImage(Bitmap image,string filePath)
         {
-            // Output goes to the public Pictures folder, named with the thread CPU time in
-            // milliseconds.
-            Java.IO.File imageFile = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures), "galmetor_Smallpic_" + Android.OS.SystemClock.CurrentThreadTimeMillis() + ".png");//缩小后的图片
+            // Output goes to the public Pictures folder, named with a new GUID so that no two
+            // images share a file.
+            Java.IO.File imageFile = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures), "galmetor_Smallpic_" + Guid.NewGuid().ToString("N") + ".jpg");//缩小后的图片
             var stream = System.IO.File.Open(imageFile.Path, System.IO.FileMode.OpenOrCreate);
-            stream.Flush();
-            image.Compress(Bitmap.CompressFormat.Jpeg, 100, stream);
-            int options = 100;
-            // Re-encodes at quality 100, 90, 80 and downward until the file is at most 100 KB,
-            // stopping once the quality drops below 20.
-            while ((stream.Length) / 1024 > 100)
+            try
             {
-                if (options < 20) break;
-                stream.Close();
-                // The file is deleted and reopened each pass because OpenOrCreate would otherwise
-                // keep the longer bytes of the earlier attempt.
-                System.IO.File.Delete(imageFile.Path);
-                stream = System.IO.File.Open(imageFile.Path, System.IO.FileMode.OpenOrCreate);
+                stream.Flush();
+                image.Compress(Bitmap.CompressFormat.Jpeg, 100, stream);
+                int options = 100;
+                // Re-encodes at quality 100, 90, 80 and downward until the file is at most 100 KB,
+                // stopping once the quality drops below 20.
+                while ((stream.Length) / 1024 > 100)
+                {
+                    if (options < 20) break;
+                    stream.Close();
+                    // The file is deleted and reopened each pass because OpenOrCreate would otherwise
+                    // keep the longer bytes of the earlier attempt.
+                    System.IO.File.Delete(imageFile.Path);
+                    stream = System.IO.File.Open(imageFile.Path, System.IO.FileMode.OpenOrCreate);
 
-                image.Compress(Bitmap.CompressFormat.Jpeg, options, stream);
-                options -= 10;
+                    image.Compress(Bitmap.CompressFormat.Jpeg, options, stream);
+                    options -= 10;
+                }
             }
-            stream.Close();
+            finally
+            {
+                stream.Close();
+            }
             return imageFile.Path;
         }
         /// <summary>

@@ -2,7 +2,6 @@
 // Android.Util and Android.Net (Mono.Android): what the screens show and the toasts go to standard output.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using Android.Content;
 
@@ -35,15 +34,6 @@ namespace Android.OS
         {
             r.Run();
             return true;
-        }
-    }
-
-    public static class SystemClock
-    {
-        /// <summary>The process's CPU time stands in for the thread's.</summary>
-        public static long CurrentThreadTimeMillis()
-        {
-            return (long)Process.GetCurrentProcess().TotalProcessorTime.TotalMilliseconds;
         }
     }
 
