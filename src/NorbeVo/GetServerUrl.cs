@@ -22,7 +22,7 @@ namespace NorbeVo
         /// <summary>
         /// Base server address returned as is by getUrl.
         /// </summary>
-        private static string url = "http://www.member-portal.example";
+        private static string url = "https://www.member-portal.example";
         public static string getUrl()
         {
            

@@ -123,6 +123,7 @@ namespace NorbeVo.Tests
         [Fact]
         public void Screens_ShowTheHomePageAndTheMenu()
         {
+            Assert.StartsWith("https://", GetServerUrl.getUrl());
             Assert.Contains("WebView loads " + MainActivity.HomeUrl, Run("start", "NorbeVo.MainActivity"));
             Assert.Contains("Layout menu shown", Run("start", "NorbeVo.MenuActivity"));
         }
