@@ -1,6 +1,7 @@
 // Stand-in for the web reference to the member web service (NorbeVo.galmetorService.PhoneService), which
 // can't be had here. It keeps the push notifications of each member in service/JpushMsg.json in the current
-// directory, and writes one line a call to standard output as the service's log.
+// directory, and writes one line a call to standard output as the service's log. When that store can't be
+// written, a call throws, as the real service's proxy does when the service can't be reached.
 using System;
 using System.Collections.Generic;
 using System.IO;

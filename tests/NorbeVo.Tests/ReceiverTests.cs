@@ -87,6 +87,29 @@ namespace NorbeVo.Tests
         }
 
         [Fact]
+        public void UnreachableService_IsToastedAndTheAppLives()
+        {
+            Preferences("Server=db;" + Home + ";v2;13800000000");
+            if (Directory.Exists("service"))
+                Directory.Delete("service", true);
+            File.WriteAllText("service", "");
+            try
+            {
+                Broadcast(JPushInterface.ActionNotificationReceived, "106", "{}");
+                Broadcast(JPushInterface.ActionNotificationOpened, "106", "{}");
+                Assert.True(SpinWait.SpinUntil(() =>
+                {
+                    lock (Toast.Shown)
+                        return Toast.Shown.Count(t => t.Contains("service")) == 2;
+                }, 10000));
+            }
+            finally
+            {
+                File.Delete("service");
+            }
+        }
+
+        [Fact]
         public void NotificationOpened_ShowsItsBillAndIsMarkedOpened()
         {
             Preferences("Server=db;" + Home + ";v2;13800000000");

@@ -44,7 +44,7 @@ namespace cn.jpush.android.service
                     string ExtraMsg = bundle.GetString(JPushInterface.ExtraAlert);
                     string ExtraTitle = bundle.GetString(JPushInterface.ExtraNotificationTitle);
                     // Extras must be a JSON object string; a null or malformed value throws here
-                    // and the outer empty catch drops the whole arrival record silently.
+                    // and the outer catch toasts the message instead of sending the arrival record.
                     JSONObject jsonObject = new JSONObject(ExtraJson);
                     IIterator iterator = jsonObject.Keys();
                     string keys = "";
@@ -80,24 +80,30 @@ namespace cn.jpush.android.service
                     // returns before the call completes.
                     Thread thread = new Thread(() =>
                     {
-
-                        PhoneService ps = new PhoneService();
-                        string sa=ps.Insert_JpushMsg(MainActivity.connerstring, MainActivity.MobileInfo, ExtraMsgId,ExtraTitle,ExtraMsg,keys,values);
-                        // The service signals failure by a reply containing "Error:"; the rest of
-                        // the reply, with that marker removed, is shown as a toast.
-                        if (sa.IndexOf("Error:") != -1)
+                        try
                         {
-                            Error = sa.Replace("Error:", "");
+                            PhoneService ps = new PhoneService();
+                            string sa=ps.Insert_JpushMsg(MainActivity.connerstring, MainActivity.MobileInfo, ExtraMsgId,ExtraTitle,ExtraMsg,keys,values);
+                            // The service signals failure by a reply containing "Error:"; the rest of
+                            // the reply, with that marker removed, is shown as a toast.
+                            if (sa.IndexOf("Error:") != -1)
+                            {
+                                Error = sa.Replace("Error:", "");
+                                hander.Post(run);
+                            }
+                        }
+                        catch (System.Exception e)
+                        {
+                            // An unreachable service throws here; it is toasted, not left to end the app.
+                            Error = e.Message;
                             hander.Post(run);
                         }
-                       
-
                     });
                     thread.Start();
                 }
-                catch
+                catch (System.Exception e)
                 {
-
+                    Android.Widget.Toast.MakeText(context, e.Message, Android.Widget.ToastLength.Long).Show();
                 }
             }
             else if (JPushInterface.ActionNotificationOpened.Equals(intent.Action))
@@ -136,18 +142,23 @@ namespace cn.jpush.android.service
                     });//线程处理方法
                     Thread thread = new Thread(() =>
                     {
-
-                        PhoneService ps = new PhoneService();
-                        // Marks the same notification id as opened; this runs even when no page
-                        // was opened.
-                        string sa = ps.Update_JpushMsg(MainActivity.connerstring, MainActivity.MobileInfo, ExtraMsgId);
-                        if (sa.IndexOf("Error:") != -1)
+                        try
                         {
-                            Error = sa.Replace("Error:", "");
+                            PhoneService ps = new PhoneService();
+                            // Marks the same notification id as opened; this runs even when no page
+                            // was opened.
+                            string sa = ps.Update_JpushMsg(MainActivity.connerstring, MainActivity.MobileInfo, ExtraMsgId);
+                            if (sa.IndexOf("Error:") != -1)
+                            {
+                                Error = sa.Replace("Error:", "");
+                                hander.Post(run);
+                            }
+                        }
+                        catch (System.Exception e)
+                        {
+                            Error = e.Message;
                             hander.Post(run);
                         }
-
-
                     });
                     thread.Start();
                    
