@@ -33,10 +33,10 @@ namespace NorbeVo
                 // Math.Round uses banker's rounding, so a ratio of 2.5 gives 2 and 3.5 gives 4;
                 // the smaller of the two ratios is used, so one side may stay above the requested
                 // size.
-                double yq = Math.Round(height / reqHeight);//外国数学家银行家算法
-                double xq = Math.Round(width / reqWidth);//外国数学家银行家算法
+                double heightRatio = Math.Round(height / reqHeight);//外国数学家银行家算法
+                double widthRatio = Math.Round(width / reqWidth);//外国数学家银行家算法
 
-                inSampleSize = yq < xq ? yq : xq;
+                inSampleSize = heightRatio < widthRatio ? heightRatio : widthRatio;
             }
             
             // The factor is a whole number here, but ToString then int.Parse converts it through
@@ -98,14 +98,14 @@ namespace NorbeVo
         {
             // The limit is sqrt(64000), about 252.98 px; a larger side is scaled by the smaller
             // ratio, so 1000x500 becomes about 253x126 and keeps its aspect ratio.
-            double i = System.Math.Sqrt(256 * 250);
+            double maxSide = System.Math.Sqrt(256 * 250);
 
-            if (bitmap.Width > (float)i ||
-               bitmap.Height > (float)i )
+            if (bitmap.Width > maxSide ||
+               bitmap.Height > maxSide )
             {
                 Android.Graphics.Matrix matrix = new Android.Graphics.Matrix();
-                double scaleWidht = System.Math.Min(((double)i) / bitmap.Width, ((double)i) / bitmap.Height);
-                matrix.PostScale((float)scaleWidht, (float)scaleWidht);
+                double scale = System.Math.Min(maxSide / bitmap.Width, maxSide / bitmap.Height);
+                matrix.PostScale((float)scale, (float)scale);
                 bitmap = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, matrix, true);
             }
             return bitmap;
