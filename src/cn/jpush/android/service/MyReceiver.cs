@@ -70,7 +70,7 @@ namespace cn.jpush.android.service
                     InitValue(context);
                     // The Handler is created on the broadcast thread so the posted toast runs
                     // there and not on the worker thread.
-                    Handler hander = new Handler();
+                    Handler handler = new Handler();
                     string Error = "";
                     Runnable run = new Runnable(() =>
                     {
@@ -82,21 +82,20 @@ namespace cn.jpush.android.service
                     {
                         try
                         {
-                            PhoneService ps = new PhoneService();
-                            string sa=ps.Insert_JpushMsg(MainActivity.connerstring, MainActivity.MobileInfo, ExtraMsgId,ExtraTitle,ExtraMsg,keys,values);
+                            string reply = new PhoneService().Insert_JpushMsg(MainActivity.connerstring, MainActivity.MobileInfo, ExtraMsgId,ExtraTitle,ExtraMsg,keys,values);
                             // The service signals failure by a reply containing "Error:"; the rest of
                             // the reply, with that marker removed, is shown as a toast.
-                            if (sa.IndexOf("Error:") != -1)
+                            if (reply.IndexOf("Error:") != -1)
                             {
-                                Error = sa.Replace("Error:", "");
-                                hander.Post(run);
+                                Error = reply.Replace("Error:", "");
+                                handler.Post(run);
                             }
                         }
                         catch (System.Exception e)
                         {
                             // An unreachable service throws here; it is toasted, not left to end the app.
                             Error = e.Message;
-                            hander.Post(run);
+                            handler.Post(run);
                         }
                     });
                     thread.Start();
@@ -123,18 +122,18 @@ namespace cn.jpush.android.service
                     }
                     catch
                     {
-                        url = AppenUrl(MainActivity.HomeUrl); 
+                        url = AppendUrl(MainActivity.HomeUrl); 
                     }
                     if (!string.IsNullOrEmpty(url))
                     {
-                        Intent jumppIntent = new Intent(context, typeof(MainActivity));
-                        jumppIntent.PutExtra("BillCode", url);
+                        Intent jumpIntent = new Intent(context, typeof(MainActivity));
+                        jumpIntent.PutExtra("BillCode", url);
                         // NewTask is required to start an activity from a receiver context;
                         // ClearTop reuses an existing MainActivity instead of stacking another.
-                        jumppIntent.SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTop);
-                        context.StartActivity(jumppIntent);
+                        jumpIntent.SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTop);
+                        context.StartActivity(jumpIntent);
                     }
-                    Handler hander = new Handler();
+                    Handler handler = new Handler();
                     string Error = "";
                     Runnable run = new Runnable(() =>
                     {
@@ -144,20 +143,19 @@ namespace cn.jpush.android.service
                     {
                         try
                         {
-                            PhoneService ps = new PhoneService();
                             // Marks the same notification id as opened; this runs even when no page
                             // was opened.
-                            string sa = ps.Update_JpushMsg(MainActivity.connerstring, MainActivity.MobileInfo, ExtraMsgId);
-                            if (sa.IndexOf("Error:") != -1)
+                            string reply = new PhoneService().Update_JpushMsg(MainActivity.connerstring, MainActivity.MobileInfo, ExtraMsgId);
+                            if (reply.IndexOf("Error:") != -1)
                             {
-                                Error = sa.Replace("Error:", "");
-                                hander.Post(run);
+                                Error = reply.Replace("Error:", "");
+                                handler.Post(run);
                             }
                         }
                         catch (System.Exception e)
                         {
                             Error = e.Message;
-                            hander.Post(run);
+                            handler.Post(run);
                         }
                     });
                     thread.Start();
@@ -175,10 +173,10 @@ namespace cn.jpush.android.service
         /// </summary>
         /// <param name="url"></param>
         /// <returns></returns>
-        private string AppenUrl(string url)
+        private string AppendUrl(string url)
         {
-            string u = (new Uri(url)).AbsolutePath;//如果LastIndexOf不是最后一个，AbsolutePath必定有内容的，
-            if (url.LastIndexOf("/") != url.Length - 1 && u == "/")//AbsolutePath有内容的
+            string path = (new Uri(url)).AbsolutePath;//如果LastIndexOf不是最后一个，AbsolutePath必定有内容的，
+            if (url.LastIndexOf("/") != url.Length - 1 && path == "/")//AbsolutePath有内容的
             {
                 url = url + "/";
             }
